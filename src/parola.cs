@@ -18,13 +18,16 @@ public class parola : MonoBehaviour {
 	
 	// Update is called once per frame
 	 public virtual void  Update (){
+		// The accepted code finishes task 2.
+		if(kilitacildi)
+			((gorevliste)baglagorevlistesi.GetComponent(typeof(gorevliste))).gorev2=2;
 		// Checked every frame; once task 2 reaches state 2 the texture is set again each frame.
 		if(((gorevliste)baglagorevlistesi.GetComponent(typeof(gorevliste))).gorev2==2)
 			baglaaltparola.renderer.material.mainTexture=sartelacik;
 	}
 	
 	 public virtual void  OnMouseDown (){
-		
+		baglaparolagir.gameObject.SetActive(true);
 	}
 	
 	// Main function
