@@ -81,9 +81,9 @@ public class sahne {
 		o.sesmermialdi=ses("sesmermialdi");
 		// pickups, told apart by name
 		foreach(string ad in new[]{"icontabanca","iconcankutusu","iconmermikutusu","tntset","cikisalan"})
-			s.yeni(ad);
-		foreach(string ad in new[]{"icontabanca","iconcankutusu","iconmermikutusu","tntset","cikisalan","yerlestir1","yerlestir2","yerlestir3"})
-			s.bul(ad).AddComponent<Collider>();
+			s.yeni(ad).AddComponent<Collider>();
+		foreach(GameObject yer in new[]{o.baglayerlestir1,o.baglayerlestir2,o.baglayerlestir3})
+			yer.AddComponent<Collider>();
 
 		// keypad
 		u.rakam4hane.AddComponent<rakam4hane>();

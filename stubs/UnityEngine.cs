@@ -1,6 +1,6 @@
 // Stand-in for the Unity engine (UnityEngine.dll), which is not rebuilt here and which no registry
 // serves. It holds only the engine members the scripts in src/ call, and the few that the example
-// sets as the engine's Inspector would. No scene loop, rendering, physics or input: the example
+// needs to play the engine's part (GetComponents, an AudioSource's clip). No scene loop, rendering, physics or input: the example
 // plays that part.
 using System;
 using System.Collections.Generic;
