@@ -11,19 +11,17 @@ namespace UnityEngine
 	{
 		public string name { get; set; }
 
-		// Takes the object out of play: a destroyed GameObject stays hidden, a component leaves its object.
+		// Takes the object out of play: a destroyed GameObject stays hidden.
 		public static void Destroy(Object obj)
 		{
 			if (obj is GameObject go)
 				go.destroyed = true;
-			else if (obj is Component c)
-				c.gameObject.components.Remove(c);
 		}
 	}
 
 	public class GameObject : Object
 	{
-		internal readonly List<Component> components = new List<Component>();
+		readonly List<Component> components = new List<Component>();
 		internal bool destroyed;
 		bool active = true;
 
