@@ -2,8 +2,12 @@
 using System;
 using UnityEngine;
 
-Screen.width=args.Length>=2 ? int.Parse(args[0]) : 1280;
-Screen.height=args.Length>=2 ? int.Parse(args[1]) : 720;
+Screen.width=1280;
+Screen.height=720;
+if(args.Length>=2 && !(int.TryParse(args[0],out Screen.width) && int.TryParse(args[1],out Screen.height))){
+	Console.WriteLine("usage: dotnet run --project example [width height]");
+	return 1;
+}
 
 void yaz(string baslik,sahne s){
 	s.baslat();
@@ -29,3 +33,4 @@ string line;
 while((line=Console.ReadLine())!=null)
 	if(line.Trim()!="")
 		Console.WriteLine(oyun.olay(line));
+return 0;
