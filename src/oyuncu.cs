@@ -63,9 +63,9 @@ public class oyuncu : MonoBehaviour {
 			
 		if(!(enerji<=100))
 			enerji=100.0f;
-		// Only negative health triggers death; exactly 0 does not. The flag keeps the death sound
+		// Health at or below 0 triggers death. The flag keeps the death sound
 		// to a single play, since this runs every frame.
-		if(!(can>=0)){
+		if(!(can>0)){
 			can=0.0f;
 			((death)bagladeath.GetComponent(typeof(death))).oldu=true;
 			if(!sesolduaktif)

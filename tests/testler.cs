@@ -91,14 +91,15 @@ public class testler {
 	public void olum(){
 		sahne s=oyun();
 		oyuncu o=s.oyuncu.GetComponent<oyuncu>();
-		s.olay("can 0");
+		s.olay("can 1");
 		Assert.False(s.bul("deathtopla").activeSelf);
 		Assert.Empty(s.oyuncu.audio.played);
-		s.olay("can -5");
+		// exactly 0 kills
+		s.olay("can 0");
 		Assert.Equal(0,o.can);
 		Assert.True(s.bul("deathtopla").activeSelf);
 		Assert.Equal(new[]{"sesoldu"},s.oyuncu.audio.played);
-		// a second fall below 0 stays silent
+		// a second fall to or below 0 stays silent
 		s.olay("can -5");
 		Assert.Empty(s.oyuncu.audio.played);
 	}
