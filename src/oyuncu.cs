@@ -51,9 +51,8 @@ public class oyuncu : MonoBehaviour {
 	 public virtual void  Update (){
 		// At or above y 242.5 the player is pushed down to 240, capping height with a 2.5 margin.
 		if(!(transform.position.y<242.5f)){
-			int yegit=240;
 			Vector3 temp=transform.position;
-			temp.y=yegit;
+			temp.y=240;
 			transform.position=temp;
 		}
 		// Clamp to 100 before the zero check so pickups like +30 health never widen the bar past
@@ -87,16 +86,14 @@ public class oyuncu : MonoBehaviour {
 			enerji+=Time.deltaTime*0.5f;
 		// Widths are recomputed every frame from the clamped values, so the bars show 0..100
 		// scaled by the factors from Start.
-		float cw=carpancan*can;
 		// pixelInset is a struct: copy it, change width, then assign it back, or the change is
 		// lost.
-		Rect temp__1=((GUITexture)canbar.GetComponent(typeof(GUITexture))).pixelInset;
-		temp__1.width=cw;
-		((GUITexture)canbar.GetComponent(typeof(GUITexture))).pixelInset=temp__1;
-		float ew=carpanenerji*enerji;
-		Rect temp__2=((GUITexture)enerjibar.GetComponent(typeof(GUITexture))).pixelInset;
-		temp__2.width=ew;
-		((GUITexture)enerjibar.GetComponent(typeof(GUITexture))).pixelInset=temp__2;
+		Rect caninset=((GUITexture)canbar.GetComponent(typeof(GUITexture))).pixelInset;
+		caninset.width=carpancan*can;
+		((GUITexture)canbar.GetComponent(typeof(GUITexture))).pixelInset=caninset;
+		Rect enerjiinset=((GUITexture)enerjibar.GetComponent(typeof(GUITexture))).pixelInset;
+		enerjiinset.width=carpanenerji*enerji;
+		((GUITexture)enerjibar.GetComponent(typeof(GUITexture))).pixelInset=enerjiinset;
 		
 		
 	}
@@ -106,7 +103,7 @@ public class oyuncu : MonoBehaviour {
 	 /// its branch.
 	 /// </summary>
 	 public virtual void  OnTriggerEnter ( Collider  other  ){
-		if(((Object)(other.gameObject)).name=="icontabanca"){
+		if(other.gameObject.name=="icontabanca"){
 			((gorevliste)baglagorevliste.GetComponent(typeof(gorevliste))).gorev1=2;
 			((gorevliste)baglagorevliste.GetComponent(typeof(gorevliste))).gorev2=1;
 			baglasilahdegis.enabled=true;
@@ -116,18 +113,18 @@ public class oyuncu : MonoBehaviour {
 			Object.Destroy(other.gameObject);
 			
 		}
-		else if(((Object)(other.gameObject)).name=="iconcankutusu"){
+		else if(other.gameObject.name=="iconcankutusu"){
 			// May exceed 100 here; Update clamps it on the next frame.
 			can+=30;
 			audio.PlayOneShot(sescanyukselt);
 			Object.Destroy(other.gameObject);
 		}
-		else if(((Object)(other.gameObject)).name=="iconmermikutusu"){
+		else if(other.gameObject.name=="iconmermikutusu"){
 			((mermisayisi)baglamermisayisi.GetComponent(typeof(mermisayisi))).mermi+=15;
 			audio.PlayOneShot(sesmermialdi);
 			Object.Destroy(other.gameObject);
 		}
-		else if(((Object)(other.gameObject)).name=="tntset"){
+		else if(other.gameObject.name=="tntset"){
 			((tntsayisi)baglatntsayisi.GetComponent(typeof(tntsayisi))).tnt+=3;
 			((gorevliste)baglagorevliste.GetComponent(typeof(gorevliste))).gorev3=2;
 			((gorevliste)baglagorevliste.GetComponent(typeof(gorevliste))).gorev4=1;
@@ -138,7 +135,7 @@ public class oyuncu : MonoBehaviour {
 			Object.Destroy(other.gameObject);
 			
 		}
-		else if(((Object)(other.gameObject)).name=="yerlestir1"){
+		else if(other.gameObject.name=="yerlestir1"){
 			((tntsayisi)baglatntsayisi.GetComponent(typeof(tntsayisi))).tnt-=1;
 			((tntyersayisi)baglatntyersayisi.GetComponent(typeof(tntyersayisi))).tntsayi+=1;
 			baglatntyerlestir1.gameObject.SetActive(true);
@@ -146,7 +143,7 @@ public class oyuncu : MonoBehaviour {
 			Object.Destroy(other.gameObject);
 			
 		}
-		else if(((Object)(other.gameObject)).name=="yerlestir2"){
+		else if(other.gameObject.name=="yerlestir2"){
 			((tntsayisi)baglatntsayisi.GetComponent(typeof(tntsayisi))).tnt-=1;
 			((tntyersayisi)baglatntyersayisi.GetComponent(typeof(tntyersayisi))).tntsayi+=1;
 			baglatntyerlestir2.gameObject.SetActive(true);
@@ -154,7 +151,7 @@ public class oyuncu : MonoBehaviour {
 			Object.Destroy(other.gameObject);
 			
 		}
-		else if(((Object)(other.gameObject)).name=="yerlestir3"){
+		else if(other.gameObject.name=="yerlestir3"){
 			((tntsayisi)baglatntsayisi.GetComponent(typeof(tntsayisi))).tnt-=1;
 			((tntyersayisi)baglatntyersayisi.GetComponent(typeof(tntyersayisi))).tntsayi+=1;
 			baglatntyerlestir3.gameObject.SetActive(true);
@@ -162,7 +159,7 @@ public class oyuncu : MonoBehaviour {
 			Object.Destroy(other.gameObject);
 			
 		}
-		else if(((Object)(other.gameObject)).name=="cikisalan"){
+		else if(other.gameObject.name=="cikisalan"){
 			((gorevliste)baglagorevliste.GetComponent(typeof(gorevliste))).gorev5=2;
 			((gameover)baglagameover.GetComponent(typeof(gameover))).oyunbitti=true;
 			gpsgorev5.gameObject.SetActive(false);
