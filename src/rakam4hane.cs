@@ -25,10 +25,9 @@ public class rakam4hane : MonoBehaviour {
 	
 	// Update is called once per frame
 	 public virtual void  Update (){
-		bool temp=true;
 		// A reset request from other scripts is served on the next frame: digits back to 0, all
 		// hidden, display "X X X X".
-		if(sifirlandi==temp){
+		if(sifirlandi){
 			guiText.text="X X X X";
 			hane1=hane2=hane3=hane4=0;
 			acikhane1=acikhane2=acikhane3=acikhane4=false;
@@ -36,20 +35,20 @@ public class rakam4hane : MonoBehaviour {
 		}
 		// The branches exclude each other, so at most one writes the text. With hane1=3 and
 		// hane2=5 open, the text is "3 5 X X".
-		if(acikhane1==temp &&
+		if(acikhane1 &&
 			!acikhane2 && !acikhane3 && !acikhane4)
 				guiText.text=RuntimeServices.op_Addition(hane1," X X X");
 		
 		// Non-short-circuit & on bools gives the same result as &&, just without skipping.
-		if(acikhane1==temp & acikhane2==temp &&
+		if(acikhane1 & acikhane2 &&
 			!acikhane3 && !acikhane4)
 				guiText.text=RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(hane1," "),hane2)," X X ");
 		
-		if(acikhane1==temp & acikhane2==temp & acikhane3==temp &&
+		if(acikhane1 & acikhane2 & acikhane3 &&
 			!acikhane4)
 				guiText.text=RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(hane1," "),hane2)," "),hane3)," X");
 		
-		if(acikhane1==temp & acikhane2==temp & acikhane3==temp & acikhane4==temp)
+		if(acikhane1 & acikhane2 & acikhane3 & acikhane4)
 				guiText.text=RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(hane1," "),hane2)," "),hane3)," "),hane4);
 	}
 	
