@@ -30,8 +30,6 @@ public class rakamx : MonoBehaviour
     /// </summary>
     public virtual void OnMouseDown()
     {
-        // r is always true, so comparing a flag with r is the same as comparing it with true.
-        var r= true;
         // Example: on an empty entry, pressing rakam3 and then rakam7 sets hane1 to 3 and hane2 to
         // 7, with acikhane1 and acikhane2 true. A third press of rakam0 then sets hane3 to 0.
         if (gameObject.name == "rakam0")
@@ -51,21 +49,21 @@ public class rakamx : MonoBehaviour
                 // of cutting each other off.
                 audio.PlayOneShot(sesrakamgir);
             }
-            else if (baglarakam4hane.GetComponent<rakam4hane>().acikhane1 == r && baglarakam4hane.GetComponent<rakam4hane>().acikhane2 == false && baglarakam4hane.GetComponent<rakam4hane>().acikhane3 == false && baglarakam4hane.GetComponent<rakam4hane>().acikhane4 == false)
+            else if (baglarakam4hane.GetComponent<rakam4hane>().acikhane1 == true && baglarakam4hane.GetComponent<rakam4hane>().acikhane2 == false && baglarakam4hane.GetComponent<rakam4hane>().acikhane3 == false && baglarakam4hane.GetComponent<rakam4hane>().acikhane4 == false)
             {
                 // Box 2 is taken only when box 1 is filled and boxes 2 to 4 are still empty.
                 baglarakam4hane.GetComponent<rakam4hane>().hane2 =0;
                 baglarakam4hane.GetComponent<rakam4hane>().acikhane2 = true;
                 audio.PlayOneShot(sesrakamgir);
             }
-            else if (baglarakam4hane.GetComponent<rakam4hane>().acikhane1 == r && baglarakam4hane.GetComponent<rakam4hane>().acikhane2 == r && baglarakam4hane.GetComponent<rakam4hane>().acikhane3 == false && baglarakam4hane.GetComponent<rakam4hane>().acikhane4 == false)
+            else if (baglarakam4hane.GetComponent<rakam4hane>().acikhane1 == true && baglarakam4hane.GetComponent<rakam4hane>().acikhane2 == true && baglarakam4hane.GetComponent<rakam4hane>().acikhane3 == false && baglarakam4hane.GetComponent<rakam4hane>().acikhane4 == false)
             {
                 // Box 3 needs boxes 1 and 2 filled and boxes 3 and 4 empty.
                 baglarakam4hane.GetComponent<rakam4hane>().hane3 =0;
                 baglarakam4hane.GetComponent<rakam4hane>().acikhane3 = true;
                 audio.PlayOneShot(sesrakamgir);
             }
-            else if (baglarakam4hane.GetComponent<rakam4hane>().acikhane1 == r && baglarakam4hane.GetComponent<rakam4hane>().acikhane2 == r && baglarakam4hane.GetComponent<rakam4hane>().acikhane3 == r && baglarakam4hane.GetComponent<rakam4hane>().acikhane4 == false)
+            else if (baglarakam4hane.GetComponent<rakam4hane>().acikhane1 == true && baglarakam4hane.GetComponent<rakam4hane>().acikhane2 == true && baglarakam4hane.GetComponent<rakam4hane>().acikhane3 == true && baglarakam4hane.GetComponent<rakam4hane>().acikhane4 == false)
             {
                 // Filling the last box makes every test in every group fail. Nothing in this class
                 // clears the flags, so the entry stays full until they are reset elsewhere.
@@ -85,19 +83,19 @@ public class rakamx : MonoBehaviour
                 baglarakam4hane.GetComponent<rakam4hane>().acikhane1 = true;
                 audio.PlayOneShot(sesrakamgir);
             }
-            else if (baglarakam4hane.GetComponent<rakam4hane>().acikhane1 == r && baglarakam4hane.GetComponent<rakam4hane>().acikhane2 == false && baglarakam4hane.GetComponent<rakam4hane>().acikhane3 == false && baglarakam4hane.GetComponent<rakam4hane>().acikhane4 == false)
+            else if (baglarakam4hane.GetComponent<rakam4hane>().acikhane1 == true && baglarakam4hane.GetComponent<rakam4hane>().acikhane2 == false && baglarakam4hane.GetComponent<rakam4hane>().acikhane3 == false && baglarakam4hane.GetComponent<rakam4hane>().acikhane4 == false)
             {
                 baglarakam4hane.GetComponent<rakam4hane>().hane2 = 1;
                 baglarakam4hane.GetComponent<rakam4hane>().acikhane2 = true;
                 audio.PlayOneShot(sesrakamgir);
             }
-            else if (baglarakam4hane.GetComponent<rakam4hane>().acikhane1 == r && baglarakam4hane.GetComponent<rakam4hane>().acikhane2 == r && baglarakam4hane.GetComponent<rakam4hane>().acikhane3 == false && baglarakam4hane.GetComponent<rakam4hane>().acikhane4 == false)
+            else if (baglarakam4hane.GetComponent<rakam4hane>().acikhane1 == true && baglarakam4hane.GetComponent<rakam4hane>().acikhane2 == true && baglarakam4hane.GetComponent<rakam4hane>().acikhane3 == false && baglarakam4hane.GetComponent<rakam4hane>().acikhane4 == false)
             {
                 baglarakam4hane.GetComponent<rakam4hane>().hane3 = 1;
                 baglarakam4hane.GetComponent<rakam4hane>().acikhane3 = true;
                 audio.PlayOneShot(sesrakamgir);
             }
-            else if (baglarakam4hane.GetComponent<rakam4hane>().acikhane1 == r && baglarakam4hane.GetComponent<rakam4hane>().acikhane2 == r && baglarakam4hane.GetComponent<rakam4hane>().acikhane3 == r && baglarakam4hane.GetComponent<rakam4hane>().acikhane4 == false)
+            else if (baglarakam4hane.GetComponent<rakam4hane>().acikhane1 == true && baglarakam4hane.GetComponent<rakam4hane>().acikhane2 == true && baglarakam4hane.GetComponent<rakam4hane>().acikhane3 == true && baglarakam4hane.GetComponent<rakam4hane>().acikhane4 == false)
             {
                 baglarakam4hane.GetComponent<rakam4hane>().hane4 = 1;
                 baglarakam4hane.GetComponent<rakam4hane>().acikhane4 = true;
@@ -112,19 +110,19 @@ public class rakamx : MonoBehaviour
                 baglarakam4hane.GetComponent<rakam4hane>().acikhane1 = true;
                 audio.PlayOneShot(sesrakamgir);
             }
-            else if (baglarakam4hane.GetComponent<rakam4hane>().acikhane1 == r && baglarakam4hane.GetComponent<rakam4hane>().acikhane2 == false && baglarakam4hane.GetComponent<rakam4hane>().acikhane3 == false && baglarakam4hane.GetComponent<rakam4hane>().acikhane4 == false)
+            else if (baglarakam4hane.GetComponent<rakam4hane>().acikhane1 == true && baglarakam4hane.GetComponent<rakam4hane>().acikhane2 == false && baglarakam4hane.GetComponent<rakam4hane>().acikhane3 == false && baglarakam4hane.GetComponent<rakam4hane>().acikhane4 == false)
             {
                 baglarakam4hane.GetComponent<rakam4hane>().hane2 = 2;
                 baglarakam4hane.GetComponent<rakam4hane>().acikhane2 = true;
                 audio.PlayOneShot(sesrakamgir);
             }
-            else if (baglarakam4hane.GetComponent<rakam4hane>().acikhane1 == r && baglarakam4hane.GetComponent<rakam4hane>().acikhane2 == r && baglarakam4hane.GetComponent<rakam4hane>().acikhane3 == false && baglarakam4hane.GetComponent<rakam4hane>().acikhane4 == false)
+            else if (baglarakam4hane.GetComponent<rakam4hane>().acikhane1 == true && baglarakam4hane.GetComponent<rakam4hane>().acikhane2 == true && baglarakam4hane.GetComponent<rakam4hane>().acikhane3 == false && baglarakam4hane.GetComponent<rakam4hane>().acikhane4 == false)
             {
                 baglarakam4hane.GetComponent<rakam4hane>().hane3 = 2;
                 baglarakam4hane.GetComponent<rakam4hane>().acikhane3 = true;
                 audio.PlayOneShot(sesrakamgir);
             }
-            else if (baglarakam4hane.GetComponent<rakam4hane>().acikhane1 == r && baglarakam4hane.GetComponent<rakam4hane>().acikhane2 == r && baglarakam4hane.GetComponent<rakam4hane>().acikhane3 == r && baglarakam4hane.GetComponent<rakam4hane>().acikhane4 == false)
+            else if (baglarakam4hane.GetComponent<rakam4hane>().acikhane1 == true && baglarakam4hane.GetComponent<rakam4hane>().acikhane2 == true && baglarakam4hane.GetComponent<rakam4hane>().acikhane3 == true && baglarakam4hane.GetComponent<rakam4hane>().acikhane4 == false)
             {
                 baglarakam4hane.GetComponent<rakam4hane>().hane4 = 2;
                 baglarakam4hane.GetComponent<rakam4hane>().acikhane4 = true;
@@ -139,19 +137,19 @@ public class rakamx : MonoBehaviour
                 baglarakam4hane.GetComponent<rakam4hane>().acikhane1 = true;
                 audio.PlayOneShot(sesrakamgir);
             }
-            else if (baglarakam4hane.GetComponent<rakam4hane>().acikhane1 == r && baglarakam4hane.GetComponent<rakam4hane>().acikhane2 == false && baglarakam4hane.GetComponent<rakam4hane>().acikhane3 == false && baglarakam4hane.GetComponent<rakam4hane>().acikhane4 == false)
+            else if (baglarakam4hane.GetComponent<rakam4hane>().acikhane1 == true && baglarakam4hane.GetComponent<rakam4hane>().acikhane2 == false && baglarakam4hane.GetComponent<rakam4hane>().acikhane3 == false && baglarakam4hane.GetComponent<rakam4hane>().acikhane4 == false)
             {
                 baglarakam4hane.GetComponent<rakam4hane>().hane2 = 3;
                 baglarakam4hane.GetComponent<rakam4hane>().acikhane2 = true;
                 audio.PlayOneShot(sesrakamgir);
             }
-            else if (baglarakam4hane.GetComponent<rakam4hane>().acikhane1 == r && baglarakam4hane.GetComponent<rakam4hane>().acikhane2 == r && baglarakam4hane.GetComponent<rakam4hane>().acikhane3 == false && baglarakam4hane.GetComponent<rakam4hane>().acikhane4 == false)
+            else if (baglarakam4hane.GetComponent<rakam4hane>().acikhane1 == true && baglarakam4hane.GetComponent<rakam4hane>().acikhane2 == true && baglarakam4hane.GetComponent<rakam4hane>().acikhane3 == false && baglarakam4hane.GetComponent<rakam4hane>().acikhane4 == false)
             {
                 baglarakam4hane.GetComponent<rakam4hane>().hane3 = 3;
                 baglarakam4hane.GetComponent<rakam4hane>().acikhane3 = true;
                 audio.PlayOneShot(sesrakamgir);
             }
-            else if (baglarakam4hane.GetComponent<rakam4hane>().acikhane1 == r && baglarakam4hane.GetComponent<rakam4hane>().acikhane2 == r && baglarakam4hane.GetComponent<rakam4hane>().acikhane3 == r && baglarakam4hane.GetComponent<rakam4hane>().acikhane4 == false)
+            else if (baglarakam4hane.GetComponent<rakam4hane>().acikhane1 == true && baglarakam4hane.GetComponent<rakam4hane>().acikhane2 == true && baglarakam4hane.GetComponent<rakam4hane>().acikhane3 == true && baglarakam4hane.GetComponent<rakam4hane>().acikhane4 == false)
             {
                 baglarakam4hane.GetComponent<rakam4hane>().hane4 = 3;
                 baglarakam4hane.GetComponent<rakam4hane>().acikhane4 = true;
@@ -166,19 +164,19 @@ public class rakamx : MonoBehaviour
                 baglarakam4hane.GetComponent<rakam4hane>().acikhane1 = true;
                 audio.PlayOneShot(sesrakamgir);
             }
-            else if (baglarakam4hane.GetComponent<rakam4hane>().acikhane1 == r && baglarakam4hane.GetComponent<rakam4hane>().acikhane2 == false && baglarakam4hane.GetComponent<rakam4hane>().acikhane3 == false && baglarakam4hane.GetComponent<rakam4hane>().acikhane4 == false)
+            else if (baglarakam4hane.GetComponent<rakam4hane>().acikhane1 == true && baglarakam4hane.GetComponent<rakam4hane>().acikhane2 == false && baglarakam4hane.GetComponent<rakam4hane>().acikhane3 == false && baglarakam4hane.GetComponent<rakam4hane>().acikhane4 == false)
             {
                 baglarakam4hane.GetComponent<rakam4hane>().hane2 = 4;
                 baglarakam4hane.GetComponent<rakam4hane>().acikhane2 = true;
                 audio.PlayOneShot(sesrakamgir);
             }
-            else if (baglarakam4hane.GetComponent<rakam4hane>().acikhane1 == r && baglarakam4hane.GetComponent<rakam4hane>().acikhane2 == r && baglarakam4hane.GetComponent<rakam4hane>().acikhane3 == false && baglarakam4hane.GetComponent<rakam4hane>().acikhane4 == false)
+            else if (baglarakam4hane.GetComponent<rakam4hane>().acikhane1 == true && baglarakam4hane.GetComponent<rakam4hane>().acikhane2 == true && baglarakam4hane.GetComponent<rakam4hane>().acikhane3 == false && baglarakam4hane.GetComponent<rakam4hane>().acikhane4 == false)
             {
                 baglarakam4hane.GetComponent<rakam4hane>().hane3 = 4;
                 baglarakam4hane.GetComponent<rakam4hane>().acikhane3 = true;
                 audio.PlayOneShot(sesrakamgir);
             }
-            else if (baglarakam4hane.GetComponent<rakam4hane>().acikhane1 == r && baglarakam4hane.GetComponent<rakam4hane>().acikhane2 == r && baglarakam4hane.GetComponent<rakam4hane>().acikhane3 == r && baglarakam4hane.GetComponent<rakam4hane>().acikhane4 == false)
+            else if (baglarakam4hane.GetComponent<rakam4hane>().acikhane1 == true && baglarakam4hane.GetComponent<rakam4hane>().acikhane2 == true && baglarakam4hane.GetComponent<rakam4hane>().acikhane3 == true && baglarakam4hane.GetComponent<rakam4hane>().acikhane4 == false)
             {
                 baglarakam4hane.GetComponent<rakam4hane>().hane4 = 4;
                 baglarakam4hane.GetComponent<rakam4hane>().acikhane4 = true;
@@ -193,19 +191,19 @@ public class rakamx : MonoBehaviour
                 baglarakam4hane.GetComponent<rakam4hane>().acikhane1 = true;
                 audio.PlayOneShot(sesrakamgir);
             }
-            else if (baglarakam4hane.GetComponent<rakam4hane>().acikhane1 == r && baglarakam4hane.GetComponent<rakam4hane>().acikhane2 == false && baglarakam4hane.GetComponent<rakam4hane>().acikhane3 == false && baglarakam4hane.GetComponent<rakam4hane>().acikhane4 == false)
+            else if (baglarakam4hane.GetComponent<rakam4hane>().acikhane1 == true && baglarakam4hane.GetComponent<rakam4hane>().acikhane2 == false && baglarakam4hane.GetComponent<rakam4hane>().acikhane3 == false && baglarakam4hane.GetComponent<rakam4hane>().acikhane4 == false)
             {
                 baglarakam4hane.GetComponent<rakam4hane>().hane2 = 5;
                 baglarakam4hane.GetComponent<rakam4hane>().acikhane2 = true;
                 audio.PlayOneShot(sesrakamgir);
             }
-            else if (baglarakam4hane.GetComponent<rakam4hane>().acikhane1 == r && baglarakam4hane.GetComponent<rakam4hane>().acikhane2 == r && baglarakam4hane.GetComponent<rakam4hane>().acikhane3 == false && baglarakam4hane.GetComponent<rakam4hane>().acikhane4 == false)
+            else if (baglarakam4hane.GetComponent<rakam4hane>().acikhane1 == true && baglarakam4hane.GetComponent<rakam4hane>().acikhane2 == true && baglarakam4hane.GetComponent<rakam4hane>().acikhane3 == false && baglarakam4hane.GetComponent<rakam4hane>().acikhane4 == false)
             {
                 baglarakam4hane.GetComponent<rakam4hane>().hane3 = 5;
                 baglarakam4hane.GetComponent<rakam4hane>().acikhane3 = true;
                 audio.PlayOneShot(sesrakamgir);
             }
-            else if (baglarakam4hane.GetComponent<rakam4hane>().acikhane1 == r && baglarakam4hane.GetComponent<rakam4hane>().acikhane2 == r && baglarakam4hane.GetComponent<rakam4hane>().acikhane3 == r && baglarakam4hane.GetComponent<rakam4hane>().acikhane4 == false)
+            else if (baglarakam4hane.GetComponent<rakam4hane>().acikhane1 == true && baglarakam4hane.GetComponent<rakam4hane>().acikhane2 == true && baglarakam4hane.GetComponent<rakam4hane>().acikhane3 == true && baglarakam4hane.GetComponent<rakam4hane>().acikhane4 == false)
             {
                 baglarakam4hane.GetComponent<rakam4hane>().hane4 = 5;
                 baglarakam4hane.GetComponent<rakam4hane>().acikhane4 = true;
@@ -220,19 +218,19 @@ public class rakamx : MonoBehaviour
                 baglarakam4hane.GetComponent<rakam4hane>().acikhane1 = true;
                 audio.PlayOneShot(sesrakamgir);
             }
-            else if (baglarakam4hane.GetComponent<rakam4hane>().acikhane1 == r && baglarakam4hane.GetComponent<rakam4hane>().acikhane2 == false && baglarakam4hane.GetComponent<rakam4hane>().acikhane3 == false && baglarakam4hane.GetComponent<rakam4hane>().acikhane4 == false)
+            else if (baglarakam4hane.GetComponent<rakam4hane>().acikhane1 == true && baglarakam4hane.GetComponent<rakam4hane>().acikhane2 == false && baglarakam4hane.GetComponent<rakam4hane>().acikhane3 == false && baglarakam4hane.GetComponent<rakam4hane>().acikhane4 == false)
             {
                 baglarakam4hane.GetComponent<rakam4hane>().hane2 = 6;
                 baglarakam4hane.GetComponent<rakam4hane>().acikhane2 = true;
                 audio.PlayOneShot(sesrakamgir);
             }
-            else if (baglarakam4hane.GetComponent<rakam4hane>().acikhane1 == r && baglarakam4hane.GetComponent<rakam4hane>().acikhane2 == r && baglarakam4hane.GetComponent<rakam4hane>().acikhane3 == false && baglarakam4hane.GetComponent<rakam4hane>().acikhane4 == false)
+            else if (baglarakam4hane.GetComponent<rakam4hane>().acikhane1 == true && baglarakam4hane.GetComponent<rakam4hane>().acikhane2 == true && baglarakam4hane.GetComponent<rakam4hane>().acikhane3 == false && baglarakam4hane.GetComponent<rakam4hane>().acikhane4 == false)
             {
                 baglarakam4hane.GetComponent<rakam4hane>().hane3 = 6;
                 baglarakam4hane.GetComponent<rakam4hane>().acikhane3 = true;
                 audio.PlayOneShot(sesrakamgir);
             }
-            else if (baglarakam4hane.GetComponent<rakam4hane>().acikhane1 == r && baglarakam4hane.GetComponent<rakam4hane>().acikhane2 == r && baglarakam4hane.GetComponent<rakam4hane>().acikhane3 == r && baglarakam4hane.GetComponent<rakam4hane>().acikhane4 == false)
+            else if (baglarakam4hane.GetComponent<rakam4hane>().acikhane1 == true && baglarakam4hane.GetComponent<rakam4hane>().acikhane2 == true && baglarakam4hane.GetComponent<rakam4hane>().acikhane3 == true && baglarakam4hane.GetComponent<rakam4hane>().acikhane4 == false)
             {
                 baglarakam4hane.GetComponent<rakam4hane>().hane4 = 6;
                 baglarakam4hane.GetComponent<rakam4hane>().acikhane4 = true;
@@ -247,19 +245,19 @@ public class rakamx : MonoBehaviour
                 baglarakam4hane.GetComponent<rakam4hane>().acikhane1 = true;
                 audio.PlayOneShot(sesrakamgir);
             }
-            else if (baglarakam4hane.GetComponent<rakam4hane>().acikhane1 == r && baglarakam4hane.GetComponent<rakam4hane>().acikhane2 == false && baglarakam4hane.GetComponent<rakam4hane>().acikhane3 == false && baglarakam4hane.GetComponent<rakam4hane>().acikhane4 == false)
+            else if (baglarakam4hane.GetComponent<rakam4hane>().acikhane1 == true && baglarakam4hane.GetComponent<rakam4hane>().acikhane2 == false && baglarakam4hane.GetComponent<rakam4hane>().acikhane3 == false && baglarakam4hane.GetComponent<rakam4hane>().acikhane4 == false)
             {
                 baglarakam4hane.GetComponent<rakam4hane>().hane2 = 7;
                 baglarakam4hane.GetComponent<rakam4hane>().acikhane2 = true;
                 audio.PlayOneShot(sesrakamgir);
             }
-            else if (baglarakam4hane.GetComponent<rakam4hane>().acikhane1 == r && baglarakam4hane.GetComponent<rakam4hane>().acikhane2 == r && baglarakam4hane.GetComponent<rakam4hane>().acikhane3 == false && baglarakam4hane.GetComponent<rakam4hane>().acikhane4 == false)
+            else if (baglarakam4hane.GetComponent<rakam4hane>().acikhane1 == true && baglarakam4hane.GetComponent<rakam4hane>().acikhane2 == true && baglarakam4hane.GetComponent<rakam4hane>().acikhane3 == false && baglarakam4hane.GetComponent<rakam4hane>().acikhane4 == false)
             {
                 baglarakam4hane.GetComponent<rakam4hane>().hane3 = 7;
                 baglarakam4hane.GetComponent<rakam4hane>().acikhane3 = true;
                 audio.PlayOneShot(sesrakamgir);
             }
-            else if (baglarakam4hane.GetComponent<rakam4hane>().acikhane1 == r && baglarakam4hane.GetComponent<rakam4hane>().acikhane2 == r && baglarakam4hane.GetComponent<rakam4hane>().acikhane3 == r && baglarakam4hane.GetComponent<rakam4hane>().acikhane4 == false)
+            else if (baglarakam4hane.GetComponent<rakam4hane>().acikhane1 == true && baglarakam4hane.GetComponent<rakam4hane>().acikhane2 == true && baglarakam4hane.GetComponent<rakam4hane>().acikhane3 == true && baglarakam4hane.GetComponent<rakam4hane>().acikhane4 == false)
             {
                 baglarakam4hane.GetComponent<rakam4hane>().hane4 =7;
                 baglarakam4hane.GetComponent<rakam4hane>().acikhane4 = true;
@@ -274,19 +272,19 @@ public class rakamx : MonoBehaviour
                 baglarakam4hane.GetComponent<rakam4hane>().acikhane1 = true;
                 audio.PlayOneShot(sesrakamgir);
             }
-            else if (baglarakam4hane.GetComponent<rakam4hane>().acikhane1 == r && baglarakam4hane.GetComponent<rakam4hane>().acikhane2 == false && baglarakam4hane.GetComponent<rakam4hane>().acikhane3 == false && baglarakam4hane.GetComponent<rakam4hane>().acikhane4 == false)
+            else if (baglarakam4hane.GetComponent<rakam4hane>().acikhane1 == true && baglarakam4hane.GetComponent<rakam4hane>().acikhane2 == false && baglarakam4hane.GetComponent<rakam4hane>().acikhane3 == false && baglarakam4hane.GetComponent<rakam4hane>().acikhane4 == false)
             {
                 baglarakam4hane.GetComponent<rakam4hane>().hane2 = 8;
                 baglarakam4hane.GetComponent<rakam4hane>().acikhane2 = true;
                 audio.PlayOneShot(sesrakamgir);
             }
-            else if (baglarakam4hane.GetComponent<rakam4hane>().acikhane1 == r && baglarakam4hane.GetComponent<rakam4hane>().acikhane2 == r && baglarakam4hane.GetComponent<rakam4hane>().acikhane3 == false && baglarakam4hane.GetComponent<rakam4hane>().acikhane4 == false)
+            else if (baglarakam4hane.GetComponent<rakam4hane>().acikhane1 == true && baglarakam4hane.GetComponent<rakam4hane>().acikhane2 == true && baglarakam4hane.GetComponent<rakam4hane>().acikhane3 == false && baglarakam4hane.GetComponent<rakam4hane>().acikhane4 == false)
             {
                 baglarakam4hane.GetComponent<rakam4hane>().hane3 = 8;
                 baglarakam4hane.GetComponent<rakam4hane>().acikhane3 = true;
                 audio.PlayOneShot(sesrakamgir);
             }
-            else if (baglarakam4hane.GetComponent<rakam4hane>().acikhane1 == r && baglarakam4hane.GetComponent<rakam4hane>().acikhane2 == r && baglarakam4hane.GetComponent<rakam4hane>().acikhane3 == r && baglarakam4hane.GetComponent<rakam4hane>().acikhane4 == false)
+            else if (baglarakam4hane.GetComponent<rakam4hane>().acikhane1 == true && baglarakam4hane.GetComponent<rakam4hane>().acikhane2 == true && baglarakam4hane.GetComponent<rakam4hane>().acikhane3 == true && baglarakam4hane.GetComponent<rakam4hane>().acikhane4 == false)
             {
                 baglarakam4hane.GetComponent<rakam4hane>().hane4 = 8;
                 baglarakam4hane.GetComponent<rakam4hane>().acikhane4 = true;
@@ -302,19 +300,19 @@ public class rakamx : MonoBehaviour
             baglarakam4hane.GetComponent<rakam4hane>().acikhane1 = true;
             audio.PlayOneShot(sesrakamgir);
         }
-        else if (baglarakam4hane.GetComponent<rakam4hane>().acikhane1 == r && baglarakam4hane.GetComponent<rakam4hane>().acikhane2 == false && baglarakam4hane.GetComponent<rakam4hane>().acikhane3 == false && baglarakam4hane.GetComponent<rakam4hane>().acikhane4 == false)
+        else if (baglarakam4hane.GetComponent<rakam4hane>().acikhane1 == true && baglarakam4hane.GetComponent<rakam4hane>().acikhane2 == false && baglarakam4hane.GetComponent<rakam4hane>().acikhane3 == false && baglarakam4hane.GetComponent<rakam4hane>().acikhane4 == false)
         {
             baglarakam4hane.GetComponent<rakam4hane>().hane2 = 9;
             baglarakam4hane.GetComponent<rakam4hane>().acikhane2 = true;
             audio.PlayOneShot(sesrakamgir);
         }
-        else if (baglarakam4hane.GetComponent<rakam4hane>().acikhane1 == r && baglarakam4hane.GetComponent<rakam4hane>().acikhane2 == r && baglarakam4hane.GetComponent<rakam4hane>().acikhane3 == false && baglarakam4hane.GetComponent<rakam4hane>().acikhane4 == false)
+        else if (baglarakam4hane.GetComponent<rakam4hane>().acikhane1 == true && baglarakam4hane.GetComponent<rakam4hane>().acikhane2 == true && baglarakam4hane.GetComponent<rakam4hane>().acikhane3 == false && baglarakam4hane.GetComponent<rakam4hane>().acikhane4 == false)
         {
             baglarakam4hane.GetComponent<rakam4hane>().hane3 = 9;
             baglarakam4hane.GetComponent<rakam4hane>().acikhane3 = true;
             audio.PlayOneShot(sesrakamgir);
         }
-        else if (baglarakam4hane.GetComponent<rakam4hane>().acikhane1 == r && baglarakam4hane.GetComponent<rakam4hane>().acikhane2 == r && baglarakam4hane.GetComponent<rakam4hane>().acikhane3 == r && baglarakam4hane.GetComponent<rakam4hane>().acikhane4 == false)
+        else if (baglarakam4hane.GetComponent<rakam4hane>().acikhane1 == true && baglarakam4hane.GetComponent<rakam4hane>().acikhane2 == true && baglarakam4hane.GetComponent<rakam4hane>().acikhane3 == true && baglarakam4hane.GetComponent<rakam4hane>().acikhane4 == false)
         {
             baglarakam4hane.GetComponent<rakam4hane>().hane4 = 9;
             baglarakam4hane.GetComponent<rakam4hane>().acikhane4 = true;
