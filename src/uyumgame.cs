@@ -157,10 +157,6 @@ public class uyumgame : MonoBehaviour
 
 	public GameObject exitdeath;
 
-	public uyumgame()
-	{
-	}
-
 	/// <summary>
 	/// Runs before any Start in the scene, so a script that reads these bar insets in its own Start
 	/// sees the scaled values rather than the editor ones.

@@ -10,10 +10,6 @@ public class uyumloadgame : MonoBehaviour
 
 	public GameObject load1;
 
-	public uyumloadgame()
-	{
-	}
-
 	/// <summary>
 	/// load1 starts at zero width, so nothing of it shows until its width is changed.
 	/// </summary>

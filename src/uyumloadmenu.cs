@@ -10,10 +10,6 @@ public class uyumloadmenu : MonoBehaviour
 
 	public GameObject load1;
 
-	public uyumloadmenu()
-	{
-	}
-
 	/// <summary>
 	/// load1 starts at zero width, so nothing of it shows until its width is changed.
 	/// </summary>

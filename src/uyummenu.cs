@@ -14,10 +14,6 @@ public class uyummenu : MonoBehaviour
 
 	public GameObject siyahgolge;
 
-	public uyummenu()
-	{
-	}
-
 	public virtual void Start()
 	{
 		play.guiTexture.pixelInset = new Rect(-(float)Screen.width / 9.523f, -(float)Screen.height / 5.142f, (float)Screen.width / 4.761f, (float)(Screen.height / 10));

@@ -6,10 +6,6 @@ public class yaratikcek : MonoBehaviour
 {
 	public GameObject oyuncu;
 
-	public yaratikcek()
-	{
-	}
-
 	public virtual void Start()
 	{
 	}

@@ -14,10 +14,6 @@ public class yonasagi : MonoBehaviour
 
 	public AudioClip sesasagi;
 
-	public yonasagi()
-	{
-	}
-
 	public virtual void Start()
 	{
 	}

@@ -14,10 +14,6 @@ public class yonsag : MonoBehaviour
 
 	public AudioClip sessag;
 
-	public yonsag()
-	{
-	}
-
 	public virtual void Start()
 	{
 	}
