@@ -38,19 +38,13 @@ public class yonsag : MonoBehaviour
 	/// </summary>
 	public virtual void OnMouseDrag()
 	{
-		float newX;
-		float newZ;
-		Vector3 position;
-		Vector3 position2;
-		newX = oyuncubagla.transform.position.x + kamerabagla.transform.right.x * 15 * Time.deltaTime;
-		position = oyuncubagla.transform.position;
-		position.x = newX;
+		Vector3 position = oyuncubagla.transform.position;
+		position.x += kamerabagla.transform.right.x * 15 * Time.deltaTime;
 		oyuncubagla.transform.position = position;
 		// Re-reads the position written above, so the new x is kept when z is written back.
-		newZ = oyuncubagla.transform.position.z + kamerabagla.transform.right.z * 15 * Time.deltaTime;
-		position2 = oyuncubagla.transform.position;
-		position2.z = newZ;
-		oyuncubagla.transform.position = position2;
+		position = oyuncubagla.transform.position;
+		position.z += kamerabagla.transform.right.z * 15 * Time.deltaTime;
+		oyuncubagla.transform.position = position;
 	}
 
 	public virtual void OnMouseUp()
