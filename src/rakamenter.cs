@@ -33,7 +33,7 @@ public class rakamenter : MonoBehaviour {
 				// hides that text again.
 				audio.PlayOneShot(sesyanlissifre);
 				((rakam4hane)baglarakam4hane.GetComponent(typeof(rakam4hane))).sifirlandi=true;
-				((GUIText)this.sifrehatali.GetComponent(typeof(GUIText))).enabled=true;
+				((GUIText)sifrehatali.GetComponent(typeof(GUIText))).enabled=true;
 		}
 	}
 	
